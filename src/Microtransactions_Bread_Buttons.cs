@@ -1,0 +1,10 @@
+using UnityEngine;
+
+/// <summary>
+/// Holds no fields or methods, so attaching it adds no behaviour.
+/// </summary>
+public class Microtransactions_Bread_Buttons : MonoBehaviour {
+
+
+
+}

@@ -1,0 +1,29 @@
+using UnityEngine;
+
+public class SoundEffectsBackupPlayer : MonoBehaviour
+{
+    public AudioClip[] soundEffects;
+    private AudioSource audioSource;
+    // Unlocking
+    public bool playUnlockSound;
+
+	void SoundEffects(int clip)
+    {
+        this.audio.clip = soundEffects[clip];
+        this.audio.Play();
+    }
+    void Update ()
+    {
+        UnlockSoundEffect();
+	}
+    void UnlockSoundEffect()
+    {
+        // Plays the unlock clip once per request; clearing the flag stops it restarting every
+        // frame.
+        if (playUnlockSound)
+        {
+            SoundEffects(0);
+            playUnlockSound = false;
+        }
+    }
+}
