@@ -19,6 +19,7 @@ public class BGCityScape : MonoBehaviour
 	void Start()
 	{
 		background = GameObject.Find("Background").GetComponent<SpriteRenderer>();
+		myAudio = GetComponent<AudioSource>();
 		RandomBG();
 	}
 	
@@ -51,7 +52,7 @@ public class BGCityScape : MonoBehaviour
 	
 	private void SoundEffects(int clip)
 	{
-		audio.clip = myClip[clip];
-		audio.Play();
+		myAudio.clip = myClip[clip];
+		myAudio.Play();
 	}
 }

@@ -153,9 +153,9 @@ public class CondimentsScript : MonoBehaviour
 	void SoundEffects(int clip)
 	{
 		//Set clip to play 
-		audio.clip = soundEffects[clip];
+		GetComponent<AudioSource>().clip = soundEffects[clip];
 		//Play sound
-		audio.Play();
+		GetComponent<AudioSource>().Play();
 	}
 	
 	void Update ()

@@ -52,6 +52,7 @@ public class JarFillerScript : MonoBehaviour {
 
 		lord = GameObject.Find("OverLord").GetComponent<OverLordScript>();
 		jar = GameObject.Find("JarFiller").GetComponent<Button>();
+		myAudio = GetComponent<AudioSource>();
 
 		// Scene type is detected by marker objects. Only the main menu fetches the title renderer,
 		// so mainTitleObject must be assigned there.
@@ -84,8 +85,8 @@ public class JarFillerScript : MonoBehaviour {
 	/// </summary>
 	void SoundEffects(int clip){
 		
-		audio.clip = myClip[clip];
-		audio.Play();
+		myAudio.clip = myClip[clip];
+		myAudio.Play();
 		
 	}
 

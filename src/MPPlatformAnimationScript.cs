@@ -40,7 +40,7 @@ public class MPPlatformAnimationScript : MonoBehaviour {
 
     public void SoundEffects(int clip) {
         // Index must be within soundEffects; 0 is the crackle clip used above.
-        audio.clip = soundEffects[clip];
-        audio.Play();
+        GetComponent<AudioSource>().clip = soundEffects[clip];
+        GetComponent<AudioSource>().Play();
     }
 }

@@ -50,8 +50,8 @@ public class NewHighscoreMissles : MonoBehaviour {
 	}
 	void SoundEffects(int clip){
 		// Needs an AudioSource on this object and a clip at index 0.
-		audio.clip = soundEffects[clip];
-		audio.Play ();
+		GetComponent<AudioSource>().clip = soundEffects[clip];
+		GetComponent<AudioSource>().Play ();
 	}
 	void Animations() {
 		anim.SetBool("Explode", isExplosion);

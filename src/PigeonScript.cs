@@ -206,8 +206,8 @@ public class PigeonScript : MonoBehaviour {
 
     private void SoundEffects(int clip)
     {
-        audio.clip = soundEffects[clip];
-        audio.Play();
+        audioSource.clip = soundEffects[clip];
+        audioSource.Play();
     }
 
     IEnumerator SoundEffectDelay(float waitTime)

@@ -174,8 +174,8 @@ public class PlayerRespawn : MonoBehaviour {
 
     private void SoundEffects(int clip)
     {
-        audio.clip = myClip[clip];
-        audio.Play();
+        myAudio.clip = myClip[clip];
+        myAudio.Play();
     }
 
 

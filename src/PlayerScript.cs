@@ -362,8 +362,8 @@ public class PlayerScript : MonoBehaviour {
 
     void SoundEffects(int clip)
     {
-        audio.clip = soundEffects[clip];
-        audio.Play();
+        audioSource.clip = soundEffects[clip];
+        audioSource.Play();
     }
 
     /// <summary>

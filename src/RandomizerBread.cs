@@ -53,12 +53,13 @@ public class RandomizerBread : MonoBehaviour {
 		// Needs an object named "OverLord" with an OverLordScript in the scene, or every later use
 		// of lord fails.
 		lord = GameObject.Find ("OverLord").GetComponent<OverLordScript>();
+		myAudio = GetComponent<AudioSource>();
 	}
 	
 	void SoundEffects (int clip) 
 	{
-		audio.clip = myClip[clip];
-		audio.Play();
+		myAudio.clip = myClip[clip];
+		myAudio.Play();
 	}
 	
 	// Update is called once per frame

@@ -95,14 +95,15 @@ public class RandomizerSkins : MonoBehaviour {
 		// scene when this component wakes, otherwise lord stays null and Update throws on every
 		// frame.
 		lord = GameObject.Find ("OverLord").GetComponent<OverLordScript> ();
+		myAudio = GetComponent<AudioSource> ();
 	}
 	void SoundEffects (int clip){
 		// plays my sound effect
-		audio.clip = myClip [clip];
-		// Plays through the AudioSource on this GameObject via the component's audio property, so
-		// that source must exist, and clip must be a valid index into myClip. Assigning a clip and
+		myAudio.clip = myClip [clip];
+		// Plays through myAudio, the AudioSource on this GameObject, so that source must exist, and
+		// clip must be a valid index into myClip. Assigning a clip and
 		// calling Play restarts the source, which cuts off any sound still playing on it.
-		audio.Play ();
+		myAudio.Play ();
 
 	}
 	/// <summary>

@@ -7,10 +7,15 @@ public class SoundEffectsBackupPlayer : MonoBehaviour
     // Unlocking
     public bool playUnlockSound;
 
+    void Awake()
+    {
+        audioSource = GetComponent<AudioSource>();
+    }
+
 	void SoundEffects(int clip)
     {
-        this.audio.clip = soundEffects[clip];
-        this.audio.Play();
+        audioSource.clip = soundEffects[clip];
+        audioSource.Play();
     }
     void Update ()
     {

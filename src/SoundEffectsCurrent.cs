@@ -72,8 +72,8 @@ public class SoundEffectsCurrent : MonoBehaviour
     }
     void SoundEffects(int clip)
     {
-        this.audio.clip = soundEffects[clip];
-        this.audio.Play();
+        GetComponent<AudioSource>().clip = soundEffects[clip];
+        GetComponent<AudioSource>().Play();
     }
     /// <summary>
     /// Saves the current choice under "Sound" as a float; each value from 0 to 18 is written as

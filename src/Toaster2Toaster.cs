@@ -92,7 +92,7 @@ public class Toaster2Toaster : MonoBehaviour
     }
     void SoundEffects(int clip)
     {
-        this.audio.clip = myClip[clip];
-        this.audio.Play();
+        audioSource.clip = myClip[clip];
+        audioSource.Play();
     }
 }

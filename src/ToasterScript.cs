@@ -136,8 +136,8 @@ public class ToasterScript : MonoBehaviour
         {
             audioSource.volume = 1;
         }
-        this.audio.clip = soundEffects[clip];
-        this.audio.Play();
+        audioSource.clip = soundEffects[clip];
+        audioSource.Play();
     }
     void Animations ()
     {

@@ -46,7 +46,7 @@ public class UnlockableRandomizer : MonoBehaviour {
 
 	private void SoundEffects(int clip)
 	{
-		audio.clip = soundEffects [clip];
-		audio.Play ();
+		GetComponent<AudioSource>().clip = soundEffects [clip];
+		GetComponent<AudioSource>().Play ();
 	}
 }

@@ -1,0 +1,30 @@
+using UnityEngine;
+using Xunit;
+
+// The stand-ins hold static state, so tests run one at a time.
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
+
+/// <summary>Each test starts from an empty scene and empty PlayerPrefs, with a repeatable Random.</summary>
+public abstract class SceneTest
+{
+    protected SceneTest()
+    {
+        Host.Reset();
+        UnityEngine.Random.InitState(7);
+    }
+
+    protected static void Frames(int count)
+    {
+        for (int i = 0; i < count; i++) Host.Step(0.02f);
+    }
+
+    protected static T Find<T>(string name) { return GameObject.Find(name).GetComponent<T>(); }
+
+    protected static GameObject Player() { return GameObject.FindWithTag("Player"); }
+
+    /// <summary>Delivers a trigger entry of the player into the named object, as the physics would.</summary>
+    protected static void PlayerEnters(GameObject target)
+    {
+        target.SendMessage("OnTriggerEnter2D", Player().GetComponent<Collider2D>());
+    }
+}
