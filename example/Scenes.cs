@@ -87,8 +87,12 @@ public static class Scenes
     /// <summary>A bread the player flings, as its prefab holds it.</summary>
     public static GameObject Bread(string name)
     {
-        GameObject bread = Prefab(name, typeof(PlayerScript), typeof(Rigidbody2D), typeof(Animator), typeof(AudioSource), typeof(BoxCollider2D));
+        GameObject bread = Make(name, typeof(PlayerScript), typeof(Rigidbody2D), typeof(Animator), typeof(AudioSource), typeof(BoxCollider2D), typeof(BreadCrumbs));
         bread.tag = "Player";
+        BreadCrumbs crumbs = bread.GetComponent<BreadCrumbs>();
+        crumbs.breadCrumbs = Prefab("BreadCrumb").transform;
+        crumbs.breadCrumbLoc = bread.transform;
+        Host.MakePrefab(bread);
         PlayerScript player = bread.GetComponent<PlayerScript>();
         player.soundEffects = Blank<AudioClip>(22);
         player.jumpHeight = 8;
@@ -100,26 +104,34 @@ public static class Scenes
         return Array.ConvertAll(BreadNames, Bread);
     }
 
-    /// <summary>The round's pause and play buttons on "GameModeManager".</summary>
-    public static PauseScript GameModeManager(params Type[] modeScripts)
+    /// <summary>Sets a public field, where the script has it, as the inspector would.</summary>
+    public static void Set(object target, string field, object value)
     {
-        PauseScript pause = Make("GameModeManager", modeScripts).AddComponent<PauseScript>();
+        FieldInfo info = target.GetType().GetField(field);
+        if (info != null) info.SetValue(target, value);
+    }
+
+    /// <summary>
+    /// A game mode's round: its marker with the tutorial hints, "GameModeManager" with PauseScript
+    /// and the mode's script, the "KillBox" with PlayerRespawn and the mode's own death script, the
+    /// "ScoreManager" with the mode's score script and display, "Main Camera" with InputManager and
+    /// "BackButtonScript". Returns the mode's script.
+    /// </summary>
+    public static Component Round(string marker, string[] hints, Type mode, Type death, Type score, Type display)
+    {
+        Marker(marker, hints);
+        GameObject manager = Make("GameModeManager", typeof(PauseScript));
+        PauseScript pause = manager.GetComponent<PauseScript>();
         pause.gameMode = true;
         pause.pause = Button("PauseButton");
         pause.play = Button("PlayButton", false);
-        return pause;
-    }
 
-    /// <summary>The KillBox with its death menu.</summary>
-    public static PlayerRespawn KillBox(bool classicMode, Button pauseButton, params Type[] modeScripts)
-    {
-        GameObject box = Make("KillBox", modeScripts);
-        box.AddComponent<AudioSource>();
-        box.AddComponent<BoxCollider2D>();
-        PlayerRespawn respawn = box.AddComponent<PlayerRespawn>();
-        respawn.classicMode = classicMode;
-        respawn.pauseButton = pauseButton;
-        respawn.deathMenu = Hidden("DeathMenu");
+        GameObject box = Make("KillBox", typeof(AudioSource), typeof(BoxCollider2D), typeof(PlayerRespawn));
+        PlayerRespawn respawn = box.GetComponent<PlayerRespawn>();
+        respawn.classicMode = death == null;
+        respawn.pauseButton = pause.pause;
+        respawn.deathMenu = Hidden("DeathMenu", typeof(DeathMenuShowExtras));
+        respawn.deathMenu.GetComponent<DeathMenuShowExtras>().ads = Child(respawn.deathMenu, "AdsButton");
         respawn.deathOverlay = Hidden("DeathOverlay");
         respawn.newUnlocks = Blank<Sprite>(2);
         respawn.controllers = Blank<RuntimeAnimatorController>(2);
@@ -130,34 +142,115 @@ public static class Scenes
         respawn.soundEffectB = Button("SoundEffectButton", false);
         respawn.muteB = Button("MuteButton", false);
         respawn.myClip = Blank<AudioClip>(1);
-        return respawn;
-    }
+        if (death != null)
+        {
+            Component modeDeath = box.AddComponent(death);
+            foreach (string field in new[] { "deathMenu", "pauseButton", "deathOverlay", "gameModeDisplay", "gameModeDisplay2", "soundEffectB", "muteB" })
+                Set(modeDeath, field, typeof(PlayerRespawn).GetField(field).GetValue(respawn));
+        }
 
-    /// <summary>The "ScoreManager" object with the given mode's score script and its display.</summary>
-    public static T ScoreManager<T, TDisplay>() where T : Component, new() where TDisplay : Component, new()
-    {
-        T score = Make("ScoreManager").AddComponent<T>();
-        typeof(T).GetField("newHS").SetValue(score, Hidden("NewHS"));
-        typeof(T).GetField("inGameHS").SetValue(score, Hidden("InGameHS"));
-        Make("ScoreText", typeof(Text), typeof(TDisplay));
+        Component scoreScript = Make("ScoreManager").AddComponent(score);
+        Set(scoreScript, "newHS", Celebration());
+        Set(scoreScript, "inGameHS", Hidden("InGameHS"));
+        Make("ScoreText", typeof(Text), display);
         Text("HighScoreFront");
         Text("HighScoreBack");
-        return score;
+
+        Make("Main Camera", typeof(InputManager)).GetComponent<InputManager>().classicMode = death == null;
+        Make("BackButtonScript", typeof(BackButtonScript)).GetComponent<BackButtonScript>().gameMode = true;
+
+        Component modeScript = manager.AddComponent(mode);
+        Set(modeScript, "spawnPos", Make("SpawnPos").transform);
+        Set(modeScript, "dummySpawnPos", Make("DummySpawnPos").transform);
+        Set(modeScript, "killBox", box.transform);
+        Set(modeScript, "breadPrefabs", Breads());
+        return modeScript;
+    }
+
+    static GameObject Child(GameObject parent, string name, params Type[] components)
+    {
+        GameObject child = Make(name, components);
+        child.transform.parent = parent.transform;
+        return child;
+    }
+
+    /// <summary>The new-best celebration, hidden under "NewHS" until a round ends on a new best.</summary>
+    public static GameObject Celebration()
+    {
+        GameObject newHS = Hidden("NewHS");
+        GameObject group = Child(newHS, "NewHighscoreGroup", typeof(NewHighscoreGroup));
+        NewHighscoreMissleSpawner spawner = Child(group, "MissleSpawner", typeof(NewHighscoreMissleSpawner)).GetComponent<NewHighscoreMissleSpawner>();
+        GameObject rocket = Prefab("Missle", typeof(Animator), typeof(Rigidbody2D), typeof(AudioSource), typeof(NewHighscoreMissles));
+        NewHighscoreMissles missle = rocket.GetComponent<NewHighscoreMissles>();
+        missle.timer = 1f;
+        missle.delayTimer = 0.1f;
+        missle.speed = 5f;
+        missle.soundEffects = Blank<AudioClip>(1);
+        spawner.missles = new[] { rocket };
+        spawner.spawnPos = spawner.transform;
+        spawner.spawnSpeed = 0.5f;
+        Child(group, "BreadH", typeof(Animator), typeof(NewHighscoreBread)).GetComponent<NewHighscoreBread>().timer = 0.5f;
+        Child(group, "SkinH", typeof(NewHighscoreSkinFindParent));
+        Child(group, "Confetti", typeof(Animator), typeof(ConfettiScript));
+        GameObject shade = Child(group, "Shader", typeof(SpriteRenderer), typeof(MM_HS_ShaderScript));
+        shade.GetComponent<MM_HS_ShaderScript>().myRenderer = shade.GetComponent<SpriteRenderer>();
+        return newHS;
     }
 
     /// <summary>The Classic round's scene.</summary>
-    public static void Classic()
+    public static GameModeClassic Classic()
     {
-        Marker("IsClassic", "Tutorial_Tap", "Tutorial_Tilt", "Jar5Pts", "Jar10Pts", "UnlockableInGame", "DeathMenuSound");
-        PauseScript pause = GameModeManager(typeof(GameModeClassic));
-        GameModeClassic mode = pause.GetComponent<GameModeClassic>();
-        mode.spawnPos = Make("SpawnPos").transform;
-        mode.breadPrefabs = Breads();
-        KillBox(true, pause.pause);
-        ScoreManager<ScoreManager, ScoreDisplay>();
-        Make("Main Camera", typeof(InputManager)).GetComponent<InputManager>().classicMode = true;
-        Make("BackButtonScript", typeof(BackButtonScript)).GetComponent<BackButtonScript>().gameMode = true;
         Make("CondimentSpawnPos1");
+        return (GameModeClassic)Round("IsClassic", new[] { "Tutorial_Tap", "Tutorial_Tilt", "Jar5Pts", "Jar10Pts", "UnlockableInGame", "DeathMenuSound" },
+            typeof(GameModeClassic), null, typeof(ScoreManager), typeof(ScoreDisplay));
+    }
+
+    /// <summary>The Landing Points round, with one landing point.</summary>
+    public static GameModeLandingPoints LandingPoints()
+    {
+        Make("LandingPoint", typeof(BoxCollider2D), typeof(LandingPointsScoring));
+        return (GameModeLandingPoints)Round("IsLanding", new[] { "IntroToLandingPoints", "Tutorial_Tap", "Tutorial_Tilt", "DeathMenuSound" },
+            typeof(GameModeLandingPoints), typeof(PlayerRespawnLandingPoints), typeof(ScoreManagerLandingPoints), typeof(ScoreDisplayLandingPoints));
+    }
+
+    /// <summary>The Role Reversal round: the player is a pigeon, fed by seeds and worm jars, with a birdhouse to launch from.</summary>
+    public static GameModeRoleReversal RoleReversal()
+    {
+        Make("BabyPigeons", typeof(Animator), typeof(RRBabyPigeonAnimator));
+        Make("CondimentSpawnPos1");
+        Toaster();
+        GameModeRoleReversal mode = (GameModeRoleReversal)Round("IsReversal", new[] { "Jumping" },
+            typeof(GameModeRoleReversal), typeof(PlayerRespawnRoleReversal), typeof(ScoreManagerRoleReversal), typeof(ScoreDisplayRoleReversal));
+        GameObject pigeon = Bread("PigeonPlayer");
+        pigeon.AddComponent<SpriteRenderer>();
+        pigeon.AddComponent<RoleReverseBreadSkins>().skins = Blank<Sprite>(4);
+        mode.pigeon = pigeon;
+        return mode;
+    }
+
+    /// <summary>The Toaster Launch round, with its patrolling toaster.</summary>
+    public static GameModeToasterLaunch ToasterLaunch()
+    {
+        Make("CondimentSpawnPos1");
+        Toaster();
+        return (GameModeToasterLaunch)Round("IsToasterLaunch", new[] { "IntroToToasterLaunch", "Tutorial_Tap2Launch", "Tutorial_Tilt" },
+            typeof(GameModeToasterLaunch), typeof(PlayerRespawnToasterLaunch), typeof(ScoreManagerToasterLaunch), typeof(ScoreDisplayToasterLaunch));
+    }
+
+    /// <summary>A toaster named "Toaster" with its launch position and smoke.</summary>
+    public static ToasterScript Toaster(string name = "Toaster")
+    {
+        GameObject toaster = Make(name, typeof(Animator), typeof(AudioSource), typeof(BoxCollider2D), typeof(ToasterScript));
+        ToasterScript script = toaster.GetComponent<ToasterScript>();
+        script.soundEffects = Blank<AudioClip>(5);
+        script.speedRight = 0.05f;
+        script.speedLeft = -0.05f;
+        script.rrSmoke = Hidden("RRSmoke");
+        GameObject launchPos = Child(toaster, "LaunchPos", typeof(Toaster2ToasterLaunchPosScript));
+        launchPos.transform.position = new Vector3(0, 1, 0);
+        launchPos.GetComponent<Toaster2ToasterLaunchPosScript>().launchPos = launchPos.transform;
+        Child(toaster, "ToasterSmoke", typeof(SpriteRenderer), typeof(ToasterSmokeScript));
+        return script;
     }
 
     /// <summary>A bird flying across from the right, as PigeonSpawner sends it.</summary>
@@ -176,9 +269,39 @@ public static class Scenes
     public static CondimentsScript Jar()
     {
         GameObject jar = Make("Jar", typeof(Animator), typeof(AudioSource), typeof(BoxCollider2D), typeof(CondimentsScript));
+        jar.tag = "CondimentLarge";
         CondimentsScript condiment = jar.GetComponent<CondimentsScript>();
         condiment.soundEffects = Blank<AudioClip>(1);
         return condiment;
+    }
+
+    /// <summary>The bird spawner, with bird prefabs going each way.</summary>
+    public static PigeonSpawner PigeonSpawner()
+    {
+        PigeonSpawner spawner = Make("PigeonSpawner", typeof(PigeonSpawner)).GetComponent<PigeonSpawner>();
+        PigeonScript left = Pigeon(), right = Pigeon();
+        left.pigeonRight = false;
+        left.pigeonLeft = true;
+        left.moveSpeed = -0.1f;
+        Host.MakePrefab(left.gameObject);
+        Host.MakePrefab(right.gameObject);
+        spawner.pigeonLeft = new[] { left.gameObject };
+        spawner.pigeonRight = new[] { right.gameObject, right.gameObject };
+        spawner.goingLeftPos = Points("GoingLeftPos", 2);
+        spawner.goingRightPos = Points("GoingRightPos", 2);
+        spawner.spawnLeftSpeed = spawner.spawnRightSpeed = 3f;
+        spawner.easyTime = spawner.medTime = spawner.fastTime = spawner.realFastTime = 20f;
+        return spawner;
+    }
+
+    /// <summary>The jar spawner, with its jar prefab.</summary>
+    public static CondimentSpawning CondimentSpawner()
+    {
+        CondimentSpawning spawner = Make("CondimentSpawner", typeof(CondimentSpawning)).GetComponent<CondimentSpawning>();
+        spawner.condiments = new[] { Host.MakePrefab(Jar().gameObject) };
+        spawner.spawnPos = Points("CondimentPos", 5);
+        spawner.spawnSpeed = 2f;
+        return spawner;
     }
 
     /// <summary>A trigger collider with the given tag, for the host to deliver.</summary>

@@ -22,6 +22,13 @@ public abstract class SceneTest
 
     protected static GameObject Player() { return GameObject.FindWithTag("Player"); }
 
+    /// <summary>Delivers a trigger entry between two objects to both, as the physics would.</summary>
+    protected static void Meet(GameObject a, GameObject b)
+    {
+        a.SendMessage("OnTriggerEnter2D", b.GetComponent<Collider2D>());
+        b.SendMessage("OnTriggerEnter2D", a.GetComponent<Collider2D>());
+    }
+
     /// <summary>Delivers a trigger entry of the player into the named object, as the physics would.</summary>
     protected static void PlayerEnters(GameObject target)
     {

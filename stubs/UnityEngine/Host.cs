@@ -50,6 +50,9 @@ namespace UnityEngine
             return go;
         }
 
+        /// <summary>How many active scene objects have the given name.</summary>
+        public static int Count(string name) { return objects.FindAll(g => g.name == name && g.activeInScene).Count; }
+
         /// <summary>Runs the callback of an outside service after this frame's Updates.</summary>
         internal static void Later(Action callback) { later.Add(callback); }
 
