@@ -253,6 +253,108 @@ public static class Scenes
         return script;
     }
 
+    /// <summary>A Toaster to Toaster tower group: a toaster to ride and the trigger that removes the group once passed.</summary>
+    public static GameObject TowerGroup(string name)
+    {
+        GameObject group = Make(name, typeof(Toaster2ToasterGroupManager));
+        GameObject holder = Child(group, "T2TToaster", typeof(Animator), typeof(AudioSource), typeof(Toaster2Toaster));
+        holder.GetComponent<Toaster2Toaster>().myClip = Blank<AudioClip>(1);
+        GameObject toaster = Toaster("LifeSaverToaster").gameObject;
+        toaster.tag = "LifeSaver";
+        toaster.transform.parent = holder.transform;
+        Child(group, "GroupEnd", typeof(BoxCollider2D), typeof(Toaster2ToasterDestroyGroupScript));
+        return group;
+    }
+
+    /// <summary>The Toaster to Toaster round: a starting tower, a first group, and the spawner stacking more above.</summary>
+    public static GameModeToaster2Toaster Toaster2Toaster()
+    {
+        Make("CondimentSpawnPos1");
+        GameObject tower = Make("Tower", typeof(SpriteRenderer), typeof(TowerRandom));
+        tower.GetComponent<TowerRandom>().towers = Blank<Sprite>(3);
+        Make("TowerDestroy", typeof(BoxCollider2D), typeof(Toaster2ToasterTowerDestroy)).GetComponent<Toaster2ToasterTowerDestroy>().tower = tower;
+        GameModeToaster2Toaster mode = (GameModeToaster2Toaster)Round("IsToaster2Toaster", new[] { "IntroToT2T" },
+            typeof(GameModeToaster2Toaster), typeof(PlayerRespawnToaster2Toaster), typeof(ScoreManagerToaster2Toaster), typeof(ScoreDisplayToaster2Toaster));
+        GameObject.Find("BackButtonScript").GetComponent<BackButtonScript>().isT2T = true;
+        GameObject.Find("KillBox").GetComponent<PlayerRespawnToaster2Toaster>().tower = tower;
+        GameObject.Find("Main Camera").AddComponent<Toaster2ToasterCameraScript>().isT2T = true;
+        TowerGroup("StartGroup");
+        Toaster2ToasterSpawnNew spawner = Make("T2TSpawner", typeof(BoxCollider2D), typeof(Toaster2ToasterSpawnNew)).GetComponent<Toaster2ToasterSpawnNew>();
+        spawner.spawnLoc = Make("T2TSpawnLoc").transform;
+        spawner.groups = new[] { Host.MakePrefab(TowerGroup("T2TGroup")) };
+        spawner.killBox = GameObject.Find("KillBox").transform;
+        spawner.yPosTrigger = 10;
+        spawner.yPosLocation = 15;
+        spawner.killBoxLocation = -5;
+        spawner.yAddition = 14.68f;
+        return mode;
+    }
+
+    /// <summary>The Games Name round: the bread starts on a toaster that explodes and throws it.</summary>
+    public static GameModeGamesName GamesName()
+    {
+        Toaster();
+        GameModeGamesName mode = (GameModeGamesName)Round("IsGamesName", new[] { "Jumping" },
+            typeof(GameModeGamesName), typeof(PlayerRespawnGamesName), typeof(ScoreManagerGamesName), typeof(ScoreDisplayGamesName));
+        GameObject.Find("Main Camera").AddComponent<Toaster2ToasterCameraScript>().isGN = true;
+        return mode;
+    }
+
+    /// <summary>The Plat2Plat round.</summary>
+    public static GameModePlat2Plat Plat2Plat()
+    {
+        GameModePlat2Plat mode = (GameModePlat2Plat)Round("IsPlat2Plat", new[] { "IntroToPlat2Plat" },
+            typeof(GameModePlat2Plat), typeof(PlayerRespawnPlat2Plat), typeof(ScoreManagerPlat2Plat), typeof(ScoreDisplayPlat2Plat));
+        GameObject.Find("Main Camera").AddComponent<Toaster2ToasterCameraScript>().isP2P = true;
+        return mode;
+    }
+
+    /// <summary>A Moving Platform group: four platforms that hide once left, and the trigger that removes the group.</summary>
+    public static GameObject PlatformGroup(string name)
+    {
+        GameObject group = Make(name, typeof(Toaster2ToasterGroupManager), typeof(MPGroupPlatManager));
+        Child(group, "SpaceCondiments", typeof(BoxCollider2D), typeof(Toaster2ToasterDestroyGroupScript));
+        GameObject holder = Child(group, "Platforms");
+        GameObject[] platforms = new GameObject[4];
+        for (int i = 0; i < 4; i++)
+        {
+            platforms[i] = Child(holder, "Platform" + (i + 1), typeof(BoxCollider2D), typeof(LandingP2PScoring));
+            LandingP2PScoring scoring = platforms[i].GetComponent<LandingP2PScoring>();
+            scoring.one = i == 0;
+            scoring.two = i == 1;
+            scoring.three = i == 2;
+            scoring.four = i == 3;
+        }
+        group.GetComponent<MPGroupPlatManager>().platforms = platforms;
+        return group;
+    }
+
+    /// <summary>The Moving Platform round: the timed main platform, the platform groups and the alternating platform sets.</summary>
+    public static GameModeMovingPlat MovingPlatform()
+    {
+        Make("CondimentSpawnPos0");
+        Text("MPTimerFront");
+        Text("MPTimerBack");
+        GameObject main = Make("MpPlatformMain", typeof(Animator), typeof(AudioSource), typeof(MPPlatformAnimationScript));
+        main.GetComponent<MPPlatformAnimationScript>().soundEffects = Blank<AudioClip>(1);
+        GameModeMovingPlat mode = (GameModeMovingPlat)Round("IsMovingPlat", new[] { "IntroToMP", "Tutorial_Tap", "Tutorial_Tilt", "IntroToMPJarPointer", "DeathMenuSound" },
+            typeof(GameModeMovingPlat), typeof(PlayerRespawnMovingPlat), typeof(ScoreManagerMovingPlat), typeof(ScoreDisplayMovingPlat));
+        MovingPlatGroupSpawner groups = GameObject.Find("GameModeManager").AddComponent<MovingPlatGroupSpawner>();
+        groups.spawnLoc = Make("MPSpawnLoc").transform;
+        groups.groups = new[] { Host.MakePrefab(PlatformGroup("MPGroup")) };
+        MovingPlatManager sets = Make("MovingPlatManager", typeof(MovingPlatManager)).GetComponent<MovingPlatManager>();
+        sets.groupBottom = new GameObject[3];
+        sets.groupMiddle = new GameObject[2];
+        for (int i = 0; i < 5; i++)
+        {
+            GameObject platform = Make(i < 3 ? "Bottom" + i : "Middle" + (i - 3), typeof(MovingPlatsPlatformScript));
+            Child(platform, "LandingPlatform", typeof(BoxCollider2D), typeof(LandingPlatformScoring));
+            if (i < 3) sets.groupBottom[i] = platform;
+            else sets.groupMiddle[i - 3] = platform;
+        }
+        return mode;
+    }
+
     /// <summary>A bird flying across from the right, as PigeonSpawner sends it.</summary>
     public static PigeonScript Pigeon()
     {

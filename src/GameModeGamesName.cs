@@ -8,7 +8,7 @@ public class GameModeGamesName : MonoBehaviour
     public Transform spawnPos;
 
     /// <summary>
-    /// Slots 0 to 11 must follow the order of the flag checks below (whiteBread at 0, soggy at 11).
+    /// Slots 0 to 14 must follow the order of the flag checks below (whiteBread at 0, ray at 14).
     /// A shorter array throws IndexOutOfRangeException when the matching flag is set.
     /// </summary>
     public GameObject[] breadPrefabs;
@@ -94,6 +94,18 @@ public class GameModeGamesName : MonoBehaviour
         {
             Instantiate(breadPrefabs[11], spawnPos.position, spawnPos.rotation);
         }
+        if (lord.nutty == true)
+        {
+            Instantiate(breadPrefabs[12], spawnPos.position, spawnPos.rotation);
+        }
+        if (lord.cinny == true)
+        {
+            Instantiate(breadPrefabs[13], spawnPos.position, spawnPos.rotation);
+        }
+        if (lord.ray == true)
+        {
+            Instantiate(breadPrefabs[14], spawnPos.position, spawnPos.rotation);
+        }
         
     }
 
@@ -162,6 +174,21 @@ public class GameModeGamesName : MonoBehaviour
             if (lord.soggy == true)
             {
                 Instantiate(breadPrefabs[11], dummySpawnPos.position, dummySpawnPos.rotation);
+                respawnScript.spawnDummy = false;
+            }
+            if (lord.nutty == true)
+            {
+                Instantiate(breadPrefabs[12], dummySpawnPos.position, dummySpawnPos.rotation);
+                respawnScript.spawnDummy = false;
+            }
+            if (lord.cinny == true)
+            {
+                Instantiate(breadPrefabs[13], dummySpawnPos.position, dummySpawnPos.rotation);
+                respawnScript.spawnDummy = false;
+            }
+            if (lord.ray == true)
+            {
+                Instantiate(breadPrefabs[14], dummySpawnPos.position, dummySpawnPos.rotation);
                 respawnScript.spawnDummy = false;
             }
         }

@@ -1,7 +1,7 @@
 using UnityEngine;
 
 /// <summary>
-/// Bread setup for the platform-to-platform mode, using the first twelve bread types.
+/// Bread setup for the platform-to-platform mode, using all fifteen bread types.
 /// </summary>
 public class GameModePlat2Plat : MonoBehaviour
 {
@@ -11,7 +11,7 @@ public class GameModePlat2Plat : MonoBehaviour
     public Transform spawnPos;
 
     /// <summary>
-    /// Slots 0 to 11 must match the flag order below, from whiteBread at 0 to soggy at 11.
+    /// Slots 0 to 14 must match the flag order below, from whiteBread at 0 to ray at 14.
     /// </summary>
     public GameObject[] breadPrefabs;
 
@@ -93,6 +93,18 @@ public class GameModePlat2Plat : MonoBehaviour
         {
             Instantiate(breadPrefabs[11], spawnPos.position, spawnPos.rotation);
         }
+        if (lord.nutty == true)
+        {
+            Instantiate(breadPrefabs[12], spawnPos.position, spawnPos.rotation);
+        }
+        if (lord.cinny == true)
+        {
+            Instantiate(breadPrefabs[13], spawnPos.position, spawnPos.rotation);
+        }
+        if (lord.ray == true)
+        {
+            Instantiate(breadPrefabs[14], spawnPos.position, spawnPos.rotation);
+        }
         
     }
 
@@ -160,6 +172,21 @@ public class GameModePlat2Plat : MonoBehaviour
             if (lord.soggy == true)
             {
                 Instantiate(breadPrefabs[11], dummySpawnPos.position, dummySpawnPos.rotation);
+                respawnScript.spawnDummy = false;
+            }
+            if (lord.nutty == true)
+            {
+                Instantiate(breadPrefabs[12], dummySpawnPos.position, dummySpawnPos.rotation);
+                respawnScript.spawnDummy = false;
+            }
+            if (lord.cinny == true)
+            {
+                Instantiate(breadPrefabs[13], dummySpawnPos.position, dummySpawnPos.rotation);
+                respawnScript.spawnDummy = false;
+            }
+            if (lord.ray == true)
+            {
+                Instantiate(breadPrefabs[14], dummySpawnPos.position, dummySpawnPos.rotation);
                 respawnScript.spawnDummy = false;
             }
         }

@@ -111,9 +111,8 @@ public class ScoreManagerGamesName : MonoBehaviour
     {
         if (searchForPlayerScript)
         {
-            // Adds one point per frame where the player flag is set, checking scoreT2T but
-            // clearing scoreGN.
-            if (pScript.scoreT2T)
+            // Clearing scoreGN after adding makes each raised flag worth exactly one point.
+            if (pScript.scoreGN)
             {
                 score += 1;
                 pScript.scoreGN = false;

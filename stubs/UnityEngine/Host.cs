@@ -74,7 +74,7 @@ namespace UnityEngine
                 object result = method.Invoke(behaviour, null);
                 if (result is IEnumerator routine) behaviour.StartCoroutine(routine);
             }
-            catch (TargetInvocationException e) { throw e.InnerException; }
+            catch (TargetInvocationException e) { System.Runtime.ExceptionServices.ExceptionDispatchInfo.Capture(e.InnerException).Throw(); }
         }
 
         static bool Live(Component c) { return c.gameObject.inScene && !c.destroyed && c.gameObject.activeInHierarchy; }
@@ -235,7 +235,7 @@ namespace UnityEngine
                 MethodInfo method = c.GetType().GetMethod(methodName, BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic);
                 if (method == null) continue;
                 try { method.Invoke(c, method.GetParameters().Length == 0 ? null : new[] { value }); }
-                catch (TargetInvocationException e) { throw e.InnerException; }
+                catch (TargetInvocationException e) { System.Runtime.ExceptionServices.ExceptionDispatchInfo.Capture(e.InnerException).Throw(); }
             }
         }
     }
