@@ -355,6 +355,119 @@ public static class Scenes
         return mode;
     }
 
+    public static readonly string[] SkinNames = { "NoSkin", "BabySkin", "KingSkin", "Ninja", "Punk", "Clown", "Robot", "Wizard", "Bunny", "Cat", "Fuzzy", "Athlete", "Angel", "Knight", "Queen", "Ghost", "Scotsman", "Superhero", "Dinosaur", "Pirate", "Viking", "Bum", "Chef", "Unicorn", "CoolKid", "Nerd", "Penguin", "Thief", "Grandma", "Octopus", "PokerVisor", "Shark", "Zombie", "Astronaut", "HulaDancer", "Swimmer", "TikiMask", "PizzaGuy", "Soldier", "Sombrero" };
+
+    static GameObject[] Prefabs(string[] names, string suffix)
+    {
+        return Array.ConvertAll(names, name => Prefab(name + suffix));
+    }
+
+    /// <summary>The main menu: its marker, the jar button with its fill display, and the jar-full banner.</summary>
+    public static JarFillerScript MainMenu()
+    {
+        TutorialsScript tutorials = Marker("IsMainMenu", "JarIntro", "AdsIntro", "EPIntro", "FullJarIntro");
+        tutorials.mainMenuButtons = Buttons("MainMenuButton", 16);
+        GameObject jarButton = Make("JarFiller", typeof(Button), typeof(AudioSource), typeof(JarFillerScript));
+        JarFillerScript jar = jarButton.GetComponent<JarFillerScript>();
+        jar.jarButtons = Blank<Sprite>(11);
+        jar.mainTitleSprites = Blank<Sprite>(11);
+        jar.mainTitleObject = Make("MainTitle", typeof(SpriteRenderer));
+        jar.displayPercentage = Text("JarPercent");
+        jar.displayPercentage2 = Text("JarPercent2");
+        jar.jarFullGlare = Hidden("JarFullGlare", typeof(JarFullGlareAnimScript));
+        jar.jarFullGradient = Hidden("JarFullGradient");
+        jar.jellyFullScreenAnim = Hidden("JellyFullScreen");
+        jar.myClip = Blank<AudioClip>(1);
+        Make("JarFilledText", typeof(Animator), typeof(JarFilledTextScript));
+        return jar;
+    }
+
+    /// <summary>The unlock scene: the chosen bread on a toaster, one jar to reach, and the box below.</summary>
+    public static LoadPrizeScene UnlockScene()
+    {
+        Make("IsUnlock");
+        PauseScript pause = Make("GameModeManager", typeof(PauseScript)).GetComponent<PauseScript>();
+        pause.pause = Button("PauseButton");
+        pause.play = Button("PlayButton", false);
+        GameObject box = Make("KillBox", typeof(AudioSource), typeof(BoxCollider2D), typeof(PlayerRespawn), typeof(UnlockSceneKillBox));
+        box.GetComponent<PlayerRespawn>().unlockScene = true;
+        box.GetComponent<PlayerRespawn>().myClip = Blank<AudioClip>(1);
+        Toaster();
+        Make("Main Camera", typeof(InputManager));
+        LoadPrizeScene prize = Make("SceneManager", typeof(LoadPrizeScene)).GetComponent<LoadPrizeScene>();
+        UnlockableSceneScript spawner = Make("UnlockableScene", typeof(UnlockableSceneScript)).GetComponent<UnlockableSceneScript>();
+        spawner.spawnPos = Make("SpawnPos").transform;
+        spawner.breadPrefabs = Breads();
+        UnlockSceneRandomizeJars jars = Make("Jars", typeof(UnlockSceneRandomizeJars)).GetComponent<UnlockSceneRandomizeJars>();
+        jars.spawnPos = Make("JarPos").transform;
+        jars.jars = new GameObject[3];
+        for (int i = 0; i < 3; i++)
+        {
+            jars.jars[i] = Prefab("PrizeJar" + i, typeof(Animator), typeof(AudioSource), typeof(BoxCollider2D), typeof(UnlockableRandomizer));
+            jars.jars[i].GetComponent<UnlockableRandomizer>().soundEffects = Blank<AudioClip>(1);
+        }
+        return prize;
+    }
+
+    /// <summary>The prize scene, showing the prize drawn in the unlock scene.</summary>
+    public static DisplayPrizeScript PrizeScene()
+    {
+        Make("SceneManager", typeof(LoadPrizeScene));
+        DisplayPrizeScript display = Make("PrizeDisplay", typeof(DisplayPrizeScript)).GetComponent<DisplayPrizeScript>();
+        display.spawnPos = display.transform;
+        display.prizes = new GameObject[53];
+        for (int i = 0; i < 53; i++) display.prizes[i] = Prefab("Prize" + (i + 1));
+        display.newPrizeText = Hidden("NewPrizeText");
+        display.confetti = Hidden("PrizeConfetti");
+        return display;
+    }
+
+    /// <summary>An in-game unlockable that unlocks the bread or skin whose UnlockablesScript flag is named.</summary>
+    public static GameObject Unlockable(string flag)
+    {
+        GameObject unlockable = Make("Unlockable_" + flag, typeof(BoxCollider2D), typeof(UnlockablesScript));
+        Set(unlockable.GetComponent<UnlockablesScript>(), flag, true);
+        return unlockable;
+    }
+
+    /// <summary>The in-game unlockable spawner on "PigeonSpawner", its bell, and the backup sound player.</summary>
+    public static UnlockableSpawner Unlockables()
+    {
+        Make("SoundEffectBackup", typeof(AudioSource), typeof(SoundEffectsBackupPlayer)).GetComponent<SoundEffectsBackupPlayer>().soundEffects = Blank<AudioClip>(1);
+        GameObject[] prefabs = { Host.MakePrefab(Unlockable("toasty")), Host.MakePrefab(Unlockable("babySkin")) };
+        UnlockableSpawner spawner = (GameObject.Find("PigeonSpawner") ?? Make("PigeonSpawner")).AddComponent<UnlockableSpawner>();
+        spawner.unlockables = prefabs;
+        spawner.spawnPos = Points("UnlockablePos", 2);
+        UnlockableBellScript bell = Make("Bell", typeof(BoxCollider2D), typeof(UnlockableBellScript)).GetComponent<UnlockableBellScript>();
+        bell.unlockables = prefabs;
+        bell.spawnPositions = Points("BellPos", 2);
+        return spawner;
+    }
+
+    /// <summary>The random bread button.</summary>
+    public static RandomizerBread BreadRandomizer()
+    {
+        RandomizerBread randomizer = Make("RandomBread", typeof(AudioSource), typeof(RandomizerBread)).GetComponent<RandomizerBread>();
+        randomizer.randomizerButton = Button("RandomBreadButton");
+        randomizer.allBreads = Prefabs(BreadNames, "R");
+        randomizer.unlockedBreads = new GameObject[15];
+        randomizer.spawnPos = randomizer.transform;
+        randomizer.myClip = Blank<AudioClip>(1);
+        return randomizer;
+    }
+
+    /// <summary>The random skin button.</summary>
+    public static RandomizerSkins SkinRandomizer()
+    {
+        RandomizerSkins randomizer = Make("RandomSkin", typeof(AudioSource), typeof(RandomizerSkins)).GetComponent<RandomizerSkins>();
+        randomizer.randomizerButton = Button("RandomSkinButton");
+        randomizer.allSkins = Prefabs(SkinNames, "R");
+        randomizer.unlockedSkins = new GameObject[40];
+        randomizer.spawnPos = randomizer.transform;
+        randomizer.myClip = Blank<AudioClip>(1);
+        return randomizer;
+    }
+
     /// <summary>A bird flying across from the right, as PigeonSpawner sends it.</summary>
     public static PigeonScript Pigeon()
     {
