@@ -468,6 +468,64 @@ public static class Scenes
         return randomizer;
     }
 
+    public static readonly string[] SkinButtonNames = { "Baby", "King", "Ninja", "Punk", "Clown", "Robot", "Wizard", "Bunny", "Cat", "Fuzzy", "Athlete", "Angel", "Knight", "Queen", "Ghost", "Scotsman", "Superhero", "Dinosaur", "Pirate", "Viking", "Bum", "Chef", "Unicorn", "CoolKid", "Nerd", "Penguin", "Thief", "Grandma", "Octopus", "PokerVisor", "Shark", "Zombie", "Astronaut", "HulaDancer", "Swimmer", "TikiMask", "PizzaGuy", "RoyalSoldier", "Sombrero" };
+
+    static GameObject[] Hats()
+    {
+        GameObject[] hats = new GameObject[39];
+        for (int i = 0; i < 39; i++) hats[i] = Hidden("Hat" + i);
+        return hats;
+    }
+
+    static Text[] Labels(int count)
+    {
+        Text[] labels = new Text[count];
+        for (int i = 0; i < count; i++) labels[i] = Text("Label" + i);
+        return labels;
+    }
+
+    /// <summary>The preview of the chosen bread, and the store that unlocks what is bought.</summary>
+    static void Preview()
+    {
+        Make("DisplayBread", typeof(SpriteRenderer), typeof(Animator), typeof(DisplayBreadAnimator)).GetComponent<DisplayBreadAnimator>().controllers = Blank<RuntimeAnimatorController>(15);
+        Make("Store", typeof(Microtransactions_Bread_Billing), typeof(Microtransactions_Bread_Buttons));
+    }
+
+    /// <summary>The bread screen: a button per bread, the preview, the list centred on the chosen bread, the random pick and the store.</summary>
+    public static BreadSelectionScript BreadScreen()
+    {
+        Marker("IsBread", "BreadSelectIntro");
+        Preview();
+        foreach (string name in BreadNames) Button(name).interactable = name == "WhiteBread";
+        Make("BreadList", typeof(BreadSelectionCenterCurrent));
+        BreadSelectionScript screen = Make("BreadSelection", typeof(BreadSelectionScript)).GetComponent<BreadSelectionScript>();
+        screen.unlockedButtons = Blank<Sprite>(15);
+        screen.breads = Blank<Sprite>(15);
+        screen.skins = Hats();
+        screen.textHolder = Labels(14);
+        screen.xx = Text("BreadCount");
+        BreadRandomizer();
+        return screen;
+    }
+
+    /// <summary>The skin screen: a button per skin and None, the preview, the random pick and the store.</summary>
+    public static SkinSelectionScript SkinScreen()
+    {
+        Marker("IsSkins", "SkinSelectIntro");
+        Preview();
+        Button("None");
+        foreach (string name in SkinButtonNames) Button(name).interactable = false;
+        SkinSelectionScript screen = Make("SkinSelection", typeof(SkinSelectionScript)).GetComponent<SkinSelectionScript>();
+        screen.unlockedSkins = Blank<Sprite>(39);
+        screen.breads = Blank<Sprite>(15);
+        screen.noSkins = Blank<Sprite>(15);
+        screen.skins = Hats();
+        screen.textHolder = Labels(39);
+        screen.xx = Text("SkinCount");
+        SkinRandomizer();
+        return screen;
+    }
+
     /// <summary>A bird flying across from the right, as PigeonSpawner sends it.</summary>
     public static PigeonScript Pigeon()
     {
