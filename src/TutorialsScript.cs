@@ -659,10 +659,10 @@ public class TutorialsScript : MonoBehaviour {
 				Destroy(GameObject.Find("Jumping(Clone)"));
 			}
 			
-			// IntroToLandingPoints is not advanced here and stays at 2.
 			if( landingPts == true && PlayerPrefs.GetInt("IntroToLandingPoints", 0) == 2 )
 			{
 				unpause = false;
+				PlayerPrefs.SetInt("IntroToLandingPoints", 3);
 				Destroy(GameObject.Find("IntroToLandingPoints(Clone)"));
 				StartCoroutine(AnyDelayJumpPause2(0.75f));
 			}

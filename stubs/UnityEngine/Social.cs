@@ -9,8 +9,8 @@ namespace UnityEngine
 {
     public static class Social
     {
-        /// <summary>Progress last reported per achievement id.</summary>
-        public static readonly Dictionary<string, double> progress = new Dictionary<string, double>();
+        /// <summary>Progress reported per achievement id, in order.</summary>
+        public static readonly Dictionary<string, List<double>> progress = new Dictionary<string, List<double>>();
         /// <summary>Scores reported per leaderboard id.</summary>
         public static readonly Dictionary<string, List<long>> scores = new Dictionary<string, List<long>>();
 
@@ -25,7 +25,8 @@ namespace UnityEngine
 
         public static void ReportProgress(string achievementID, double progress, Action<bool> callback)
         {
-            Social.progress[achievementID] = progress;
+            if (!Social.progress.ContainsKey(achievementID)) Social.progress[achievementID] = new List<double>();
+            Social.progress[achievementID].Add(progress);
             Host.Later(() => callback(true));
         }
 
