@@ -5,15 +5,6 @@ using Xunit;
 /// <summary>Toaster to Toaster, Games Name, Moving Platform and Plat2Plat.</summary>
 public class ClimbTests : SceneTest
 {
-    static GameObject Start(string introKey, System.Action buildScene)
-    {
-        PlayerPrefs.SetInt(introKey, 3);
-        Scenes.OverLord();
-        buildScene();
-        Frames(5);
-        return Player();
-    }
-
     static void Tap()
     {
         Input.touches.Add(new Touch(TouchPhase.Stationary));
@@ -24,7 +15,7 @@ public class ClimbTests : SceneTest
     [Fact]
     public void ToasterToToasterRoundClimbsFromToasterToToaster()
     {
-        GameObject bread = Start("IntroToT2T", () => Scenes.Toaster2Toaster());
+        GameObject bread = StartRound(() => Scenes.Toaster2Toaster(), "IntroToT2T", 3);
         ScoreManagerToaster2Toaster score = Find<ScoreManagerToaster2Toaster>("ScoreManager");
         Assert.NotNull(GameObject.Find("Tower").GetComponent<SpriteRenderer>().sprite);
         GameObject toaster = GameObject.Find("LifeSaverToaster");
@@ -70,7 +61,7 @@ public class ClimbTests : SceneTest
     [Fact]
     public void ToasterToToasterStayingTooLongExplodesTheToasterWithThePlayer()
     {
-        GameObject bread = Start("IntroToT2T", () => Scenes.Toaster2Toaster());
+        GameObject bread = StartRound(() => Scenes.Toaster2Toaster(), "IntroToT2T", 3);
         GameObject toaster = GameObject.Find("LifeSaverToaster");
         toaster.SendMessage("OnTriggerEnter2D", Scenes.Trigger("DontLaunch"));
         Meet(bread, toaster);
@@ -86,7 +77,7 @@ public class ClimbTests : SceneTest
     [Fact]
     public void GamesNameRoundThrowsTheBreadAndScoresBirdsAndHeight()
     {
-        GameObject bread = Start("IntroToGamesName", () => Scenes.GamesName());
+        GameObject bread = StartRound(() => Scenes.GamesName(), "IntroToGamesName", 3);
         ScoreManagerGamesName score = Find<ScoreManagerGamesName>("ScoreManager");
         GameObject toaster = GameObject.Find("Toaster");
         PlayerEnters(toaster);
@@ -129,7 +120,7 @@ public class ClimbTests : SceneTest
     [Fact]
     public void MovingPlatformRoundRunsOnTheMainPlatformsTimer()
     {
-        GameObject bread = Start("IntroToMovingPlats", () => Scenes.MovingPlatform());
+        GameObject bread = StartRound(() => Scenes.MovingPlatform(), "IntroToMovingPlats", 3);
         ScoreManagerMovingPlat score = Find<ScoreManagerMovingPlat>("ScoreManager");
         MPPlatformAnimationScript main = Find<MPPlatformAnimationScript>("MpPlatformMain");
         PlayerEnters(GameObject.Find("Platform1"));
@@ -175,7 +166,7 @@ public class ClimbTests : SceneTest
     [Fact]
     public void MovingPlatformSetsAlternate()
     {
-        Start("IntroToMovingPlats", () => Scenes.MovingPlatform());
+        StartRound(() => Scenes.MovingPlatform(), "IntroToMovingPlats", 3);
         MovingPlatManager sets = Find<MovingPlatManager>("MovingPlatManager");
         int shown = 0;
         foreach (GameObject platform in sets.groupBottom) if (platform.activeInScene) shown++;
@@ -191,7 +182,7 @@ public class ClimbTests : SceneTest
     [Fact]
     public void Plat2PlatRoundScoresHeightAndEndsWhenThePlayerIsGone()
     {
-        GameObject bread = Start("IntroToPlat2Plat", () => Scenes.Plat2Plat());
+        GameObject bread = StartRound(() => Scenes.Plat2Plat(), "IntroToPlat2Plat", 3);
         ScoreManagerPlat2Plat score = Find<ScoreManagerPlat2Plat>("ScoreManager");
         bread.transform.position = new Vector3(0, 8, 0);
         Frames(2);
@@ -211,11 +202,11 @@ public class ClimbTests : SceneTest
     public void GamesNameAndPlat2PlatSpawnTheLastThreeBreads(int bread, string spawned)
     {
         PlayerPrefs.SetFloat("Bread", bread);
-        Start("IntroToGamesName", () => Scenes.GamesName());
+        StartRound(() => Scenes.GamesName(), "IntroToGamesName", 3);
         Assert.Equal(spawned, Player().name);
         Host.Reset();
         PlayerPrefs.SetFloat("Bread", bread);
-        Start("IntroToPlat2Plat", () => Scenes.Plat2Plat());
+        StartRound(() => Scenes.Plat2Plat(), "IntroToPlat2Plat", 3);
         Assert.Equal(spawned, Player().name);
         Object.Destroy(Player());
         Frames(2);

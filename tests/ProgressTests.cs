@@ -113,10 +113,8 @@ public class ProgressTests : SceneTest
 
     static GameObject StartUnlockScene(out LoadPrizeScene prize)
     {
-        Scenes.OverLord();
-        prize = Scenes.UnlockScene();
-        Frames(5);
-        GameObject bread = Player();
+        GameObject bread = StartRound(() => Scenes.UnlockScene());
+        prize = Find<LoadPrizeScene>("SceneManager");
         GameObject toaster = GameObject.Find("Toaster");
         toaster.SendMessage("OnTriggerEnter2D", Scenes.Trigger("DontLaunch"));
         Meet(bread, toaster);
@@ -211,12 +209,9 @@ public class ProgressTests : SceneTest
 
     static GameObject StartClassicWithUnlockables(out UnlockableSpawner spawner)
     {
-        PlayerPrefs.SetInt("IntroToClassic", 9);
-        Scenes.OverLord();
-        Scenes.Classic();
-        spawner = Scenes.Unlockables();
-        Frames(5);
-        return Player();
+        GameObject bread = StartRound(() => { Scenes.Classic(); Scenes.Unlockables(); }, "IntroToClassic", 9);
+        spawner = Find<UnlockableSpawner>("PigeonSpawner");
+        return bread;
     }
 
     [Fact]

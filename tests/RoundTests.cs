@@ -10,10 +10,7 @@ public class RoundTests : SceneTest
     public void LandingPointsRoundCountsLandingsWhileAliveAndKeepsTheBest()
     {
         PlayerPrefs.SetFloat("Bread", 15);
-        Scenes.OverLord();
-        Scenes.LandingPoints();
-        Frames(5);
-        GameObject bread = Player();
+        GameObject bread = StartRound(() => Scenes.LandingPoints());
         Assert.Equal("Ray(Clone)", bread.name);
         GameObject landing = GameObject.Find("LandingPoint");
         PlayerEnters(landing);
@@ -38,10 +35,7 @@ public class RoundTests : SceneTest
     [Fact]
     public void RoleReversalRoundFeedsTheChicksAndLaunchesFromTheBirdhouse()
     {
-        Scenes.OverLord();
-        Scenes.RoleReversal();
-        Frames(5);
-        GameObject pigeon = Player();
+        GameObject pigeon = StartRound(() => Scenes.RoleReversal());
         Assert.Equal("PigeonPlayer(Clone)", pigeon.name);
         Assert.NotNull(pigeon.GetComponent<SpriteRenderer>().sprite);
         ScoreManagerRoleReversal score = Find<ScoreManagerRoleReversal>("ScoreManager");
@@ -68,13 +62,7 @@ public class RoundTests : SceneTest
         Assert.Equal(15, PlayerPrefs.GetFloat("RoleReversalHighscore"));
     }
 
-    static GameObject StartToasterLaunch()
-    {
-        Scenes.OverLord();
-        Scenes.ToasterLaunch();
-        Frames(5);
-        return Player();
-    }
+    static GameObject StartToasterLaunch() { return StartRound(() => Scenes.ToasterLaunch()); }
 
     [Fact]
     public void ToasterLaunchRoundScoresLandingsLaunchesAndBirds()

@@ -18,6 +18,16 @@ public abstract class SceneTest
         for (int i = 0; i < count; i++) Host.Step(0.02f);
     }
 
+    /// <summary>Builds a round's scene with its OverLord, the mode's intro at the given stage, and returns the spawned player.</summary>
+    protected static GameObject StartRound(System.Action buildScene, string introKey = null, int stage = 0)
+    {
+        if (introKey != null) PlayerPrefs.SetInt(introKey, stage);
+        Scenes.OverLord();
+        buildScene();
+        Frames(5);
+        return Player();
+    }
+
     protected static T Find<T>(string name) { return GameObject.Find(name).GetComponent<T>(); }
 
     protected static GameObject Player() { return GameObject.FindWithTag("Player"); }

@@ -82,17 +82,14 @@ public class ServicesTests : SceneTest
     [Fact]
     public void ChangingTheSoundPreviewsAndSavesItAndTheBreadLandsWithIt()
     {
-        PlayerPrefs.SetInt("IntroToClassic", 9);
-        OverLordScript lord = Scenes.OverLord();
-        Scenes.Classic();
-        SoundEffectsCurrent sound = SoundSettings();
-        Frames(5);
+        SoundEffectsCurrent sound = null;
+        GameObject bread = StartRound(() => { Scenes.Classic(); sound = SoundSettings(); }, "IntroToClassic", 9);
+        OverLordScript lord = Find<OverLordScript>("OverLord");
         sound.ChangeSoundEffect();
         Assert.Equal(1, lord.soundEffectNum);
         Assert.Equal(1, PlayerPrefs.GetFloat("Sound"));
         Assert.Same(sound.soundEffects[1], sound.GetComponent<AudioSource>().played);
         Assert.Equal(1, PlayerPrefs.GetInt("ChangeSoundEffect"));
-        GameObject bread = Player();
         bread.SendMessage("OnTriggerEnter2D", Scenes.Trigger("Ground"));
         Assert.Same(bread.GetComponent<PlayerScript>().soundEffects[1], bread.GetComponent<AudioSource>().played);
 
@@ -197,11 +194,8 @@ public class ServicesTests : SceneTest
     [Fact]
     public void DeathMenuHintPlaysOnTheFirstDeathsWithoutANewBest()
     {
-        PlayerPrefs.SetInt("IntroToClassic", 9);
         PlayerPrefs.SetFloat("ClassicModeHighscore", 50);
-        Scenes.OverLord();
-        Scenes.Classic();
-        Frames(5);
+        StartRound(() => Scenes.Classic(), "IntroToClassic", 9);
         PlayerEnters(GameObject.Find("KillBox"));
         Frames(2);
         Assert.Equal(1, Host.Count("DeathMenuSound(Clone)"));

@@ -9,11 +9,7 @@ public class SharedPartsTests : SceneTest
     /// <summary>A Classic round of a player who has seen the tutorial.</summary>
     static GameObject StartClassic()
     {
-        PlayerPrefs.SetInt("IntroToClassic", 9);
-        Scenes.OverLord();
-        Scenes.Classic();
-        Frames(5);
-        return Player();
+        return StartRound(() => Scenes.Classic(), "IntroToClassic", 9);
     }
 
     [Fact]

@@ -241,13 +241,11 @@ namespace UnityEngine
         internal IEnumerator routine;
         internal double resumeAt;
         internal int yieldFrame;
-        internal bool done;
 
         internal void Resume()
         {
             if (!routine.MoveNext())
             {
-                done = true;
                 Host.coroutines.Remove(this);
                 return;
             }

@@ -103,7 +103,7 @@ namespace UnityEngine
                 if (c is MonoBehaviour b && b.started && b.enabled && Live(b)) Call(b, "Update");
             foreach (Coroutine co in new List<Coroutine>(coroutines))
             {
-                if (co.done || !coroutines.Contains(co)) continue;
+                if (!coroutines.Contains(co)) continue;
                 if (!Live(co.owner)) { coroutines.Remove(co); continue; }
                 if (co.yieldFrame < frame && gameTime >= co.resumeAt - 1e-6) co.Resume();
             }
