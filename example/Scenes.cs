@@ -55,7 +55,9 @@ public static class Scenes
     /// <summary>The game's persistent object, as a new player's first scene holds it.</summary>
     public static OverLordScript OverLord()
     {
-        GameObject go = Make("OverLord", typeof(OverLordScript), typeof(GooglePlayScript), typeof(AchievementScript));
+        // AchievementScript updates first, as the scene's script order has it: it must read the 32 that
+        // GooglePlayScript leaves under "Percent100" before OverLordScript writes its count there.
+        GameObject go = Make("OverLord", typeof(AchievementScript), typeof(OverLordScript), typeof(GooglePlayScript));
         OverLordScript lord = go.GetComponent<OverLordScript>();
         lord.whiteBread = true;
         lord.noSkin = true;
@@ -120,6 +122,7 @@ public static class Scenes
     public static Component Round(string marker, string[] hints, Type mode, Type death, Type score, Type display)
     {
         Marker(marker, hints);
+        Make("CondimentSpawnPos1");
         GameObject manager = Make("GameModeManager", typeof(PauseScript));
         PauseScript pause = manager.GetComponent<PauseScript>();
         pause.gameMode = true;
@@ -197,10 +200,10 @@ public static class Scenes
         return newHS;
     }
 
-    /// <summary>The Classic round's scene.</summary>
+    /// <summary>The Classic round's scene, with its in-game unlockable spawner.</summary>
     public static GameModeClassic Classic()
     {
-        Make("CondimentSpawnPos1");
+        Unlockables();
         return (GameModeClassic)Round("IsClassic", new[] { "Tutorial_Tap", "Tutorial_Tilt", "Jar5Pts", "Jar10Pts", "UnlockableInGame", "DeathMenuSound" },
             typeof(GameModeClassic), null, typeof(ScoreManager), typeof(ScoreDisplay));
     }
@@ -217,7 +220,6 @@ public static class Scenes
     public static GameModeRoleReversal RoleReversal()
     {
         Make("BabyPigeons", typeof(Animator), typeof(RRBabyPigeonAnimator));
-        Make("CondimentSpawnPos1");
         Toaster();
         GameModeRoleReversal mode = (GameModeRoleReversal)Round("IsReversal", new[] { "Jumping" },
             typeof(GameModeRoleReversal), typeof(PlayerRespawnRoleReversal), typeof(ScoreManagerRoleReversal), typeof(ScoreDisplayRoleReversal));
@@ -231,7 +233,6 @@ public static class Scenes
     /// <summary>The Toaster Launch round, with its patrolling toaster.</summary>
     public static GameModeToasterLaunch ToasterLaunch()
     {
-        Make("CondimentSpawnPos1");
         Toaster();
         return (GameModeToasterLaunch)Round("IsToasterLaunch", new[] { "IntroToToasterLaunch", "Tutorial_Tap2Launch", "Tutorial_Tilt" },
             typeof(GameModeToasterLaunch), typeof(PlayerRespawnToasterLaunch), typeof(ScoreManagerToasterLaunch), typeof(ScoreDisplayToasterLaunch));
@@ -269,7 +270,6 @@ public static class Scenes
     /// <summary>The Toaster to Toaster round: a starting tower, a first group, and the spawner stacking more above.</summary>
     public static GameModeToaster2Toaster Toaster2Toaster()
     {
-        Make("CondimentSpawnPos1");
         GameObject tower = Make("Tower", typeof(SpriteRenderer), typeof(TowerRandom));
         tower.GetComponent<TowerRandom>().towers = Blank<Sprite>(3);
         Make("TowerDestroy", typeof(BoxCollider2D), typeof(Toaster2ToasterTowerDestroy)).GetComponent<Toaster2ToasterTowerDestroy>().tower = tower;
@@ -551,7 +551,7 @@ public static class Scenes
     /// <summary>The bird spawner, with bird prefabs going each way.</summary>
     public static PigeonSpawner PigeonSpawner()
     {
-        PigeonSpawner spawner = Make("PigeonSpawner", typeof(PigeonSpawner)).GetComponent<PigeonSpawner>();
+        PigeonSpawner spawner = (GameObject.Find("PigeonSpawner") ?? Make("PigeonSpawner")).AddComponent<PigeonSpawner>();
         PigeonScript left = Pigeon(), right = Pigeon();
         left.pigeonRight = false;
         left.pigeonLeft = true;

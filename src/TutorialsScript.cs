@@ -685,6 +685,13 @@ public class TutorialsScript : MonoBehaviour {
 				Destroy(GameObject.Find("IntroToT2T(Clone)"));
 			}
 			
+			if( plat2Plat == true && PlayerPrefs.GetInt("IntroToPlat2Plat", 0) == 2 )
+			{
+				unpause = false;
+				PlayerPrefs.SetInt("IntroToPlat2Plat", 3);
+				Destroy(GameObject.Find("IntroToPlat2Plat(Clone)"));
+			}
+			
 			// Classic stages advance on unpause: 1→2 removes the jump hint and shows tilt, 3→4
 			// queues the jars intro after 5s, 5→6 queues the unlockable intro, and 7→8 finishes.
 			if( classicMode == true )

@@ -209,7 +209,7 @@ public class ProgressTests : SceneTest
 
     static GameObject StartClassicWithUnlockables(out UnlockableSpawner spawner)
     {
-        GameObject bread = StartRound(() => { Scenes.Classic(); Scenes.Unlockables(); }, "IntroToClassic", 9);
+        GameObject bread = StartRound(() => Scenes.Classic(), "IntroToClassic", 9);
         spawner = Find<UnlockableSpawner>("PigeonSpawner");
         return bread;
     }

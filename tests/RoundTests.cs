@@ -19,16 +19,21 @@ public class RoundTests : SceneTest
         Frames(2);
         ScoreManagerLandingPoints score = Find<ScoreManagerLandingPoints>("ScoreManager");
         Assert.Equal(2, score.score);
+        CondimentsScript jar = Scenes.Jar();
+        Frames(1);
+        PlayerEnters(jar.gameObject);
+        Frames(1);
+        Assert.Equal(12, score.score);
 
         PlayerEnters(GameObject.Find("KillBox"));
         landing.SendMessage("OnTriggerEnter2D", bread.GetComponent<Collider2D>());
         Frames(2);
         Assert.True(bread == null);
         Assert.True(score.deadBread);
-        Assert.Equal(2, score.score);
-        Assert.Equal(2, PlayerPrefs.GetFloat("LandingPointsHighscore"));
-        Assert.Equal("Score 2", Find<Text>("ScoreText").text);
-        Assert.Equal("Highscore 2", Find<Text>("HighScoreFront").text);
+        Assert.Equal(12, score.score);
+        Assert.Equal(12, PlayerPrefs.GetFloat("LandingPointsHighscore"));
+        Assert.Equal("Score 12", Find<Text>("ScoreText").text);
+        Assert.Equal("Highscore 12", Find<Text>("HighScoreFront").text);
         Assert.True(GameObject.Find("DeathMenu").activeInScene);
     }
 

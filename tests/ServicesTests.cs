@@ -32,6 +32,12 @@ public class ServicesTests : SceneTest
         Assert.Equal(1, PlayerPrefs.GetInt("Score1000"));
         Assert.Equal(0, restarted.jarStatus);
         Assert.Equal(2, restarted.percent100);
+
+        restarted.percent100 = 18;
+        Host.Run(1f);
+        Assert.Equal(20, restarted.percent100);
+        Assert.Equal(180, restarted.jarStatus);
+        Assert.Equal(1, PlayerPrefs.GetInt("Percent100Backup"));
     }
 
     [Fact]
@@ -143,7 +149,6 @@ public class ServicesTests : SceneTest
     {
         Scenes.OverLord();
         Scenes.Classic();
-        Scenes.Unlockables();
         Frames(1);
         PauseScript pause = Find<PauseScript>("GameModeManager");
         Assert.Equal(4, PlayerPrefs.GetInt("IntroToClassic"));
@@ -167,20 +172,27 @@ public class ServicesTests : SceneTest
         Assert.Equal(8, PlayerPrefs.GetInt("IntroToClassic"));
     }
 
-    [Fact]
-    public void LandingPointsIntroMovesOnAfterPlaySoItsHintsDoNotReturn()
+    /// <summary>Runs a first round's intro to its pause, presses Play, and checks that the intro moves on with its hint gone.</summary>
+    static PauseScript PlayIntro(string intro)
     {
-        Scenes.OverLord();
-        Scenes.LandingPoints();
         Host.Run(0.8f);
         PauseScript pause = Find<PauseScript>("GameModeManager");
         Assert.True(pause.pauseGame);
-        Assert.Equal(2, PlayerPrefs.GetInt("IntroToLandingPoints"));
-        Assert.Equal(1, Host.Count("IntroToLandingPoints(Clone)"));
+        Assert.Equal(2, PlayerPrefs.GetInt(intro));
+        Assert.Equal(1, Host.Count(intro + "(Clone)"));
         pause.Play();
         Frames(2);
-        Assert.Equal(3, PlayerPrefs.GetInt("IntroToLandingPoints"));
-        Assert.Equal(0, Host.Count("IntroToLandingPoints(Clone)"));
+        Assert.Equal(3, PlayerPrefs.GetInt(intro));
+        Assert.Equal(0, Host.Count(intro + "(Clone)"));
+        return pause;
+    }
+
+    [Fact]
+    public void LandingPointsAndPlat2PlatIntrosMoveOnAfterPlaySoTheirHintsDoNotReturn()
+    {
+        Scenes.OverLord();
+        Scenes.LandingPoints();
+        PauseScript pause = PlayIntro("IntroToLandingPoints");
         Host.Run(1f);
         Assert.Equal(1, Host.Count("Tutorial_Tap(Clone)"));
 
@@ -189,6 +201,12 @@ public class ServicesTests : SceneTest
         pause.Play();
         Host.Run(1f);
         Assert.Equal(1, Host.Count("Tutorial_Tap(Clone)"));
+
+        Host.Reset();
+        Scenes.OverLord();
+        Scenes.Plat2Plat();
+        PlayIntro("IntroToPlat2Plat");
+        Assert.False(Find<TutorialsScript>("IsPlat2Plat").unpause);
     }
 
     [Fact]
