@@ -337,6 +337,22 @@ public class AchievementScript : MonoBehaviour
 			lord.jarStatus += 27;
 			PlayerPrefs.SetInt("ChangeSoundEffectBackup", 1);
 		}
+		// The ad and Everyplay extras pay like the sound extra but are not counted in
+		// lord.percent100, whose 100% report waits for the 18 achievements above.
+		if(watchAnAd && watchAnAdBackup == false)
+		{
+			watchAnAdBackup = true;
+			watchAnAd = false;
+			lord.jarStatus += 27;
+			PlayerPrefs.SetInt("AdBackup", 1);
+		}
+		if(upload2Everyplay && upload2EveryplayBackup == false)
+		{
+			upload2EveryplayBackup = true;
+			upload2Everyplay = false;
+			lord.jarStatus += 27;
+			PlayerPrefs.SetInt("EveryplayBackup", 1);
+		}
 		// percent100 is also counted in lord.percent100, so reaching 100% adds one more to that
 		// same counter.
 		if(percent100 && percent100Backup == false)

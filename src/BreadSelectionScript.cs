@@ -32,8 +32,7 @@ public class BreadSelectionScript : MonoBehaviour {
 	/// </summary>
 	Button whiteBread, toasty, uncrustable, wheaty, corny, fruity, jelly, moldy, bit, burnt, buttered, soggy, nutty, cinny, ray;
 	/// <summary>
-	/// One label per purchasable bread, Toasty at 0 to Ray at 13. LoadFontColor sets their color
-	/// once.
+	/// One label per purchasable bread, Toasty at 0 to Ray at 13. LoadFontColor sets their color.
 	/// </summary>
 	public Text[] textHolder;
 	public Text xx;
@@ -62,7 +61,8 @@ public class BreadSelectionScript : MonoBehaviour {
 		cinny = GameObject.Find("Cinny").GetComponent<Button>();
 		ray = GameObject.Find("Ray").GetComponent<Button>();
 
-		// Label colors are decided only here, from the prefs as they stand when the screen wakes.
+		// Label colors are set here, from the prefs as they stand when the screen wakes, and again
+		// every frame in Update.
 		LoadFontColor();
 	}
 
@@ -78,6 +78,7 @@ public class BreadSelectionScript : MonoBehaviour {
 		ActiveSkinSetup();
 		ActiveButtons();
 		DisplayXX();
+		LoadFontColor();
 	}
 
 	/// <summary>
@@ -92,10 +93,9 @@ public class BreadSelectionScript : MonoBehaviour {
 	}
 	
 	/// <summary>
-	/// Runs once, from Awake, while ActiveButtons runs every frame. A bread that becomes owned
-	/// while the screen is open therefore gets its active button on the next frame, but its label
-	/// turns white only the next time this component awakes. A label for an unowned bread keeps
-	/// whatever color it already has.
+	/// Runs from Awake and then every frame, like ActiveButtons. A bread that becomes owned while
+	/// the screen is open therefore gets its active button and its white label on the next frame.
+	/// A label for an unowned bread keeps whatever color it already has.
 	/// </summary>
 	void LoadFontColor()
 	{

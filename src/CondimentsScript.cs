@@ -188,7 +188,7 @@ public class CondimentsScript : MonoBehaviour
 		if(other.tag == "Player" && respawnScript.playerDied != true)//If the player enters the spawn trigger...
 		{
 			SoundEffects(0);//Play Sound Effects
-			if(pScript.respawnScript.playerDied != true)//If player is alive...
+			if(pScript.respawnScript.playerDied != true && destroy != true)//If player is alive and the jar not yet caught...
 			{
 				if(isRR == true)//Role Reversal
 				{
@@ -204,8 +204,8 @@ public class CondimentsScript : MonoBehaviour
 					}
 				}
 				
-				// These counters grow on every trigger entry while alive, even after points were
-				// already given for this jar.
+				// These counters grow once per jar: a later entry during the destroy animation is
+				// not counted again.
 				lord.totalCollected ++;//Add to count of collected condiments
 				pScript.jarsCurGame ++;//Add to count of collection per game
 				destroy = true;//Start destroy animation

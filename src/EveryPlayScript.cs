@@ -22,8 +22,12 @@ public class EveryPlayScript : MonoBehaviour
     // Use this for initialization
     void Start()
     {
-        // Subscribes without ever unsubscribing. After this object is destroyed, the event still
-        // holds a reference to the handler.
+        // OnDestroy unsubscribes, so a reloaded scene does not pile up handlers.
         Everyplay.ReadyForRecording += OnReadyForRecording;
+    }
+
+    void OnDestroy()
+    {
+        Everyplay.ReadyForRecording -= OnReadyForRecording;
     }
 }

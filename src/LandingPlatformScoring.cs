@@ -108,6 +108,10 @@ public class LandingPlatformScoring : MonoBehaviour {
 	
 	void OnTriggerExit2D(Collider2D other){
 		
+		if(other.tag == "Player"){
+			activePlayer = false;
+		}
+
 		if(other.tag == "Player" && !performingDelayCycle && !noDeactivation){
 			
 			performingDelayCycle = true;

@@ -38,10 +38,12 @@ public class MPGroupPlatManager : MonoBehaviour {
 
     void DelayOneFunctionality() {
         if (delayOne && holdOne) {
-            platforms[0].SetActive(false);
-            // Runs every frame while both flags stay true, so several overlapping coroutines queue
-            // up; the first to finish clears the flags and shows the platform again.
-            StartCoroutine(DelayOneInactive(2));
+            // Only the frame that hides the platform starts the coroutine, so one timer clears the
+            // flags and shows the platform again, and none is left over for the next cycle.
+            if (platforms[0].activeSelf) {
+                platforms[0].SetActive(false);
+                StartCoroutine(DelayOneInactive(2));
+            }
             player.allowTilt = true;
         }
         else {
@@ -72,8 +74,10 @@ public class MPGroupPlatManager : MonoBehaviour {
 
     void DelayTwoFunctionality() {
         if (delayTwo && holdTwo) {
-            platforms[1].SetActive(false);
-            StartCoroutine(DelayTwoInactive(1.5f));
+            if (platforms[1].activeSelf) {
+                platforms[1].SetActive(false);
+                StartCoroutine(DelayTwoInactive(1.5f));
+            }
             player.allowTilt = true;
         }
         else {
@@ -100,8 +104,10 @@ public class MPGroupPlatManager : MonoBehaviour {
 
     void DelayThreeFunctionality() {
         if (delayThree && holdThree) {
-            platforms[2].SetActive(false);
-            StartCoroutine(DelayThreeInactive(1.5f));
+            if (platforms[2].activeSelf) {
+                platforms[2].SetActive(false);
+                StartCoroutine(DelayThreeInactive(1.5f));
+            }
             player.allowTilt = true;
         }
         else {

@@ -26,10 +26,10 @@ public class MovingPlatManager : MonoBehaviour {
 			// i runs from 0 to 20, giving 21 switches, then one extra wait before the batch
 			// repeats forever.
 			for (int i = 0; i <= 20; i += 1) {
-				// Only indices 0 to 2 are hidden, so groupBottom needs at least three entries.
-				groupBottom[0].SetActive(false);
-				groupBottom[1].SetActive(false);
-				groupBottom[2].SetActive(false);
+				// Every group is hidden before one is picked, however many groupBottom holds.
+				foreach (GameObject group in groupBottom) {
+					group.SetActive(false);
+				}
 				// Each switch revokes jumping and re-enables tilt, so jump state from the previous
 				// group does not carry over.
 				pScript.ableToJump = false;
@@ -44,8 +44,9 @@ public class MovingPlatManager : MonoBehaviour {
 	IEnumerator MiddleSpawning(float spawnSpeed) {
 		while (true) {
 			for (int i = 0; i <= 20; i += 1) {
-				groupMiddle[0].SetActive(false);
-				groupMiddle[1].SetActive(false);
+				foreach (GameObject group in groupMiddle) {
+					group.SetActive(false);
+				}
 				pScript.ableToJump = false;
 				pScript.highJump = false;
 				pScript.allowTilt = true;

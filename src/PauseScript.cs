@@ -136,9 +136,11 @@ public class PauseScript : MonoBehaviour {
             StartCoroutine(UnpauseGame(0.1f));
             pause.gameObject.SetActive(true);
             play.gameObject.SetActive(false);
-            // inputScript is only looked up when gameMode is set, so Play in other scenes reaches
-            // a null reference here.
-            inputScript.allowScreenUnPause = false;
+            // inputScript is only looked up when gameMode is set.
+            if (gameMode)
+            {
+                inputScript.allowScreenUnPause = false;
+            }
         }
     }
 

@@ -19,6 +19,9 @@ public class RRBabyPigeonAnimator : MonoBehaviour {
 
     public int randomizeAnim;
 
+    // Set while an end coroutine is pending, so each raised flag starts only one.
+    private bool hungryEnding, anim01Ending, anim02Ending, anim03Ending;
+
     void Start()
     {
         anim = GetComponent<Animator>();
@@ -40,14 +43,18 @@ public class RRBabyPigeonAnimator : MonoBehaviour {
         anim.SetBool("Hungry", hungry);
 
         // Hungry clears the other animations, and their end coroutines leave the state alone while
-        // hungry.
+        // hungry. Each end coroutine starts once, on the first frame its flag is seen raised.
         if(hungry == true)
         {
             idle = false;
             anim01 = false;
             anim02 = false;
             anim03 = false;
-            StartCoroutine(HungryAnim(1.8f));
+            if(hungryEnding == false)
+            {
+                hungryEnding = true;
+                StartCoroutine(HungryAnim(1.8f));
+            }
         }
 
         if(anim01 == true)
@@ -55,7 +62,11 @@ public class RRBabyPigeonAnimator : MonoBehaviour {
             idle = false;
             anim02 = false;
             anim03 = false;
-            StartCoroutine(Anim01Anim(3));
+            if(anim01Ending == false)
+            {
+                anim01Ending = true;
+                StartCoroutine(Anim01Anim(3));
+            }
         }
 
         if (anim02 == true)
@@ -63,7 +74,11 @@ public class RRBabyPigeonAnimator : MonoBehaviour {
             idle = false;
             anim01 = false;
             anim03 = false;
-            StartCoroutine(Anim02Anim(3));
+            if (anim02Ending == false)
+            {
+                anim02Ending = true;
+                StartCoroutine(Anim02Anim(3));
+            }
         }
 
         if (anim03 == true)
@@ -71,13 +86,18 @@ public class RRBabyPigeonAnimator : MonoBehaviour {
             idle = false;
             anim01 = false;
             anim02 = false;
-            StartCoroutine(Anim03Anim(3));
+            if (anim03Ending == false)
+            {
+                anim03Ending = true;
+                StartCoroutine(Anim03Anim(3));
+            }
         }
     }
 
     private IEnumerator HungryAnim(float waitTime)
     {
         yield return new WaitForSeconds(waitTime);
+        hungryEnding = false;
         hungry = false;
         anim01 = false;
         anim02 = false;
@@ -88,7 +108,9 @@ public class RRBabyPigeonAnimator : MonoBehaviour {
     private IEnumerator Anim01Anim(float waitTime)
     {
         yield return new WaitForSeconds(waitTime);
-        if (hungry == false)
+        anim01Ending = false;
+        // An animation picked since this one began is left to its own end coroutine.
+        if (hungry == false && anim01 == true)
         {
             anim01 = false;
             anim02 = false;
@@ -100,7 +122,9 @@ public class RRBabyPigeonAnimator : MonoBehaviour {
     private IEnumerator Anim02Anim(float waitTime)
     {
         yield return new WaitForSeconds(waitTime);
-        if (hungry == false)
+        anim02Ending = false;
+        // An animation picked since this one began is left to its own end coroutine.
+        if (hungry == false && anim02 == true)
         {
             anim01 = false;
             anim02 = false;
@@ -112,7 +136,9 @@ public class RRBabyPigeonAnimator : MonoBehaviour {
     private IEnumerator Anim03Anim(float waitTime)
     {
         yield return new WaitForSeconds(waitTime);
-        if (hungry == false)
+        anim03Ending = false;
+        // An animation picked since this one began is left to its own end coroutine.
+        if (hungry == false && anim03 == true)
         {
             anim01 = false;
             anim02 = false;

@@ -131,6 +131,7 @@ public class SkinSelectionScript : MonoBehaviour
         ActiveButtons();
         NoSkinButton();
         DisplayXX();
+        LoadFontColor();
     }
 
     /// <summary>
@@ -144,9 +145,8 @@ public class SkinSelectionScript : MonoBehaviour
     }
 
     /// <summary>
-    /// Called only once, from Awake, unlike ActiveButtons which runs every frame. A label turns
-    /// white only for keys that already read 1 when the screen wakes. An outfit bought while the
-    /// screen is open keeps its old label colour until the next Awake. There is no else branch, so
+    /// Called from Awake and then every frame, like ActiveButtons, so an outfit bought while the
+    /// screen is open gets its white label on the next frame. There is no else branch, so
     /// the label of an unowned outfit keeps its scene colour.
     /// </summary>
     void LoadFontColor()

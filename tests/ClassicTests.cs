@@ -42,6 +42,7 @@ public class ClassicTests : SceneTest
         Assert.Equal(11, score.score);
         Assert.True(bread == null);
         Assert.True(Find<PlayerRespawn>("KillBox").playerDied);
+        Assert.NotNull(Find<AudioSource>("KillBox").played);
         Assert.True(score.deadBread);
         Assert.True(GameObject.Find("DeathMenu").activeInScene);
         Assert.True(GameObject.Find("NewHS").activeInScene);

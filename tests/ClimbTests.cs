@@ -115,6 +115,8 @@ public class ClimbTests : SceneTest
         Assert.True(Find<PlayerRespawnGamesName>("KillBox").playerDied);
         Assert.True(score.deadBread);
         Assert.Equal(4, PlayerPrefs.GetFloat("GamesNameHighscore"));
+        Host.Run(1f);
+        Assert.NotNull(bird.GetComponent<AudioSource>().played);
     }
 
     [Fact]
@@ -134,8 +136,11 @@ public class ClimbTests : SceneTest
         Assert.Null(GameObject.Find("Platform1"));
         Host.Run(2f);
         Assert.True(Find<MPGroupPlatManager>("MPGroup(Clone)").platforms[0].activeInScene);
+        GameObject.Find("Platform1").SendMessage("OnTriggerExit2D", bread.GetComponent<Collider2D>());
+        Host.Run(1.5f);
+        Assert.Null(GameObject.Find("Platform1"));
 
-        Host.Run(4f);
+        Host.Run(2.5f);
         Assert.True(main.GetComponent<Animator>().GetBool("Damaged"));
         Assert.NotNull(main.GetComponent<AudioSource>().played);
         Assert.Equal("3", Find<Text>("MPTimerBack").text);
@@ -168,15 +173,26 @@ public class ClimbTests : SceneTest
     {
         StartRound(() => Scenes.MovingPlatform(), "IntroToMovingPlats", 3);
         MovingPlatManager sets = Find<MovingPlatManager>("MovingPlatManager");
-        int shown = 0;
-        foreach (GameObject platform in sets.groupBottom) if (platform.activeInScene) shown++;
-        Assert.Equal(1, shown);
-        int shownMiddle = 0;
-        foreach (GameObject platform in sets.groupMiddle) if (platform.activeInScene) shownMiddle++;
-        Assert.Equal(1, shownMiddle);
+        Assert.Equal(1, System.Array.FindAll(sets.groupBottom, platform => platform.activeInScene).Length);
+        Assert.Equal(1, System.Array.FindAll(sets.groupMiddle, platform => platform.activeInScene).Length);
         PlayerScript player = Player().GetComponent<PlayerScript>();
         Assert.False(player.highJump);
         Assert.True(player.allowTilt);
+
+        GameObject landing = GameObject.Find("LandingPlatform");
+        landing.SendMessage("OnTriggerStay2D", Player().GetComponent<Collider2D>());
+        landing.SendMessage("OnTriggerExit2D", Player().GetComponent<Collider2D>());
+        player.ableToJump = true;
+        landing.GetComponent<LandingPlatformScoring>().deActivate = true;
+        Frames(2);
+        Assert.True(player.ableToJump);
+
+        sets.groupBottom = new[] { sets.groupBottom[0], sets.groupBottom[1], sets.groupBottom[2], Scenes.Make("Bottom3") };
+        for (int i = 0; i < 4; i++)
+        {
+            Host.Run(3.5f);
+            Assert.Equal(1, System.Array.FindAll(sets.groupBottom, platform => platform.activeInScene).Length);
+        }
     }
 
     [Fact]

@@ -128,6 +128,13 @@ public class ProgressTests : SceneTest
         GameObject bread = StartUnlockScene(out LoadPrizeScene prize);
         OverLordScript lord = Find<OverLordScript>("OverLord");
         Assert.Equal("WhiteBread(Clone)", bread.name);
+        PauseScript pause = Find<PauseScript>("GameModeManager");
+        pause.Pause();
+        Frames(1);
+        pause.Play();
+        Frames(1);
+        Assert.Equal(1, Time.timeScale);
+        Assert.True(pause.pause.gameObject.activeInScene);
         GameObject jar = null;
         int jars = 0;
         for (int i = 0; i < 3; i++)
@@ -311,6 +318,7 @@ public class ProgressTests : SceneTest
             Assert.True(randomizer.randomizerButton.interactable);
         }
         Assert.True(sawRay && sawWhite);
+        Assert.NotNull(randomizer.GetComponent<AudioSource>().played);
     }
 
     [Fact]

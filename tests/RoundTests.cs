@@ -67,6 +67,15 @@ public class RoundTests : SceneTest
         Assert.Equal(15, PlayerPrefs.GetFloat("RoleReversalHighscore"));
     }
 
+    [Fact]
+    public void RoleReversalChicksKeepThePickedAnimationPastTheLastOnesEnd()
+    {
+        StartRound(() => Scenes.RoleReversal());
+        Animator chicks = GameObject.Find("BabyPigeons").GetComponent<Animator>();
+        Host.Run(6.4f);
+        Assert.True(chicks.GetBool("Anim01") || chicks.GetBool("Anim02") || chicks.GetBool("Anim03"));
+    }
+
     static GameObject StartToasterLaunch() { return StartRound(() => Scenes.ToasterLaunch()); }
 
     [Fact]

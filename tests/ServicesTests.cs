@@ -19,6 +19,14 @@ public class ServicesTests : SceneTest
         Assert.Equal(1, lord.percent100);
         Assert.Equal(1, PlayerPrefs.GetInt("Launch10TimesBackup"));
 
+        PlayerPrefs.SetInt("AdFirstTime", 2);
+        PlayerPrefs.SetInt("Upload2EveryPlay", 2);
+        Frames(3);
+        Assert.Equal(27 + 27 + 27, lord.jarStatus);
+        Assert.Equal(1, lord.percent100);
+        Assert.Equal(1, PlayerPrefs.GetInt("AdBackup"));
+        Assert.Equal(1, PlayerPrefs.GetInt("EveryplayBackup"));
+
         PlayerPrefs.SetInt("Score1000", 1);
         Frames(3);
         Assert.Equal(180, lord.jarStatus);

@@ -78,7 +78,8 @@ namespace UnityEngine
     public sealed partial class GameObject : Object
     {
         public string tag = "Untagged";
-        internal bool activeSelf = true, prefab;
+        public bool activeSelf { get; internal set; } = true;
+        internal bool prefab;
         internal readonly List<Component> components = new List<Component>();
 
         public GameObject(string name)
