@@ -168,13 +168,15 @@ public class ClimbTests : SceneTest
         Assert.Equal(18, PlayerPrefs.GetFloat("MovingPlatHighscore"));
     }
 
+    static int Shown(GameObject[] groups) { return System.Array.FindAll(groups, group => group.activeInScene).Length; }
+
     [Fact]
     public void MovingPlatformSetsAlternate()
     {
         StartRound(() => Scenes.MovingPlatform(), "IntroToMovingPlats", 3);
         MovingPlatManager sets = Find<MovingPlatManager>("MovingPlatManager");
-        Assert.Equal(1, System.Array.FindAll(sets.groupBottom, platform => platform.activeInScene).Length);
-        Assert.Equal(1, System.Array.FindAll(sets.groupMiddle, platform => platform.activeInScene).Length);
+        Assert.Equal(1, Shown(sets.groupBottom));
+        Assert.Equal(1, Shown(sets.groupMiddle));
         PlayerScript player = Player().GetComponent<PlayerScript>();
         Assert.False(player.highJump);
         Assert.True(player.allowTilt);
@@ -191,7 +193,7 @@ public class ClimbTests : SceneTest
         for (int i = 0; i < 4; i++)
         {
             Host.Run(3.5f);
-            Assert.Equal(1, System.Array.FindAll(sets.groupBottom, platform => platform.activeInScene).Length);
+            Assert.Equal(1, Shown(sets.groupBottom));
         }
     }
 
