@@ -52,7 +52,7 @@ public class AchievementScript : MonoBehaviour
 	*/
 	private void Start()
 	{
-		// Runs after Awake, so lord is already set before any Update reaches AchvievementManager.
+		// Runs after Awake, so lord is already set before any Update reaches AchievementManager.
 		LoadAchvStatus();
 	}
 	
@@ -69,7 +69,7 @@ public class AchievementScript : MonoBehaviour
 			unlockInGameBackup = true;
 		}
 		// The key says "TwiceInGame" while the field says "TwiceOneGame"; the save in
-		// AchvievementManager uses this same key, so both must change together.
+		// AchievementManager uses this same key, so both must change together.
 		if(PlayerPrefs.GetInt("UnlockTwiceInGameBackup", 0) == 1)
 		{
 			unlockTwiceOneGameBackup = true;
@@ -100,7 +100,7 @@ public class AchievementScript : MonoBehaviour
 			launch100TimesBackup = true;
 		}
 		// The key says "Fast" while the field says "OneGame"; this key must match the one written
-		// in AchvievementManager.
+		// in AchievementManager.
 		if(PlayerPrefs.GetInt("Launch20TimesFastBackup", 0) == 1)
 		{
 			launch20TimesOneGameBackup = true;
@@ -173,7 +173,7 @@ public class AchievementScript : MonoBehaviour
 	{
 		// The manager runs before the checkers, so a flag raised in this frame is credited on the
 		// next frame.
-		AchvievementManager();
+		AchievementManager();
 		AchievementExtras();
 		AchievementsUnlockables();
 		AchievementsLaunching();
@@ -185,7 +185,7 @@ public class AchievementScript : MonoBehaviour
 	 * Manages all the achievements; their completion, the jar progress and saving them.
 	 * 
 	*/
-	private void AchvievementManager()
+	private void AchievementManager()
 	{
 		// Every branch follows the same order: mark the Backup, clear the trigger, add to the jar,
 		// then persist. Setting the Backup first stops a double count in this session.
@@ -429,7 +429,7 @@ public class AchievementScript : MonoBehaviour
 			score1000AnyMode = false;
 		}
 		// This is left at 1 and never advanced, so the trigger is raised every frame;
-		// AchvievementManager's Backup check keeps it from being counted twice.
+		// AchievementManager's Backup check keeps it from being counted twice.
 		if(PlayerPrefs.GetInt("Score1000", 0) == 1)
 		{
 			score1000AnyMode = true;

@@ -27,7 +27,7 @@ public class RRBabyPigeonAnimator : MonoBehaviour {
         anim = GetComponent<Animator>();
         idle = true;
 
-        StartCoroutine(RanomizeAnimations(3));
+        StartCoroutine(RandomizeAnimations(3));
     }
 
     void Update()
@@ -151,7 +151,7 @@ public class RRBabyPigeonAnimator : MonoBehaviour {
     /// The inner loop only adds an extra 3-second pause after every 1001 tries; the loop never ends
     /// while the object is active.
     /// </summary>
-    private IEnumerator RanomizeAnimations(float waitTime)
+    private IEnumerator RandomizeAnimations(float waitTime)
     {
         while (true)
         {
