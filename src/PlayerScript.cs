@@ -198,7 +198,7 @@ public class PlayerScript : MonoBehaviour {
             // while the player is alive.
             if (!respawnMPScript.playerDied)
             {
-                mpPlatform = GameObject.Find("MpPlatformMain").gameObject;
+                mpPlatform = GameObject.Find("MpPlatformMain");
                 mpPlatAnimationScript = GameObject.Find("MpPlatformMain").GetComponent<MPPlatformAnimationScript>();
             }
             ableToJump = false;
@@ -637,8 +637,7 @@ public class PlayerScript : MonoBehaviour {
             if (isToaster2Toaster == true)
             {
                 inToaster = true;
-                Transform toast = other.gameObject.transform;
-                transform.parent = toast;
+                transform.parent = other.transform;
             }
         }
 

@@ -7,10 +7,8 @@ public class RoleReverseBreadSkins : MonoBehaviour
     // Start is called before the first frame update
     void Start()
     {
-        SpriteRenderer s = GetComponent<SpriteRenderer>();
-
         // Random.Range with int bounds excludes the max, so any index 0..Length-1 can be picked;
         // an empty skins array throws here.
-        s.sprite = skins[Random.Range(0, skins.Length)];
+        GetComponent<SpriteRenderer>().sprite = skins[Random.Range(0, skins.Length)];
     }
 }

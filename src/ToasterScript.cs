@@ -179,10 +179,8 @@ public class ToasterScript : MonoBehaviour
                         {
                             speedLeft = 0;
                             speedRight = 0;
-                            Transform parent = transform.parent;
                             // The parent object must carry Toaster2Toaster.
-                            Toaster2Toaster t2tscript = parent.GetComponent<Toaster2Toaster>();
-                            t2tscript.destroySelf = true;
+                            transform.parent.GetComponent<Toaster2Toaster>().destroySelf = true;
                             StartCoroutine(PreLaunch(.13f));
                             StartCoroutine(ExplodeAnim(1.5f));
                         }
@@ -412,9 +410,9 @@ public class ToasterScript : MonoBehaviour
             isTimerOn = true;
             pScript.toasterLaunch = true;
             down = true;
+            StartCoroutine(DownToIdle(.170f));
             // A child object must carry Toaster2ToasterLaunchPosScript.
-            StartCoroutine(DownToIdle(.170f)); Toaster2ToasterLaunchPosScript lockpos = gameObject.GetComponentInChildren<Toaster2ToasterLaunchPosScript>();
-            lockpos.lockPos = true;
+            gameObject.GetComponentInChildren<Toaster2ToasterLaunchPosScript>().lockPos = true;
             if (pScript.isToasterLaunch)
             {
                 // Needs an object named ScoreManager with the score component of the active mode.
